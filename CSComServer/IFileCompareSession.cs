@@ -1,0 +1,13 @@
+namespace CSComServer
+{
+  public interface IFileCompareSession
+  {
+    CompareText LeftText { get; }
+    CompareText RightText { get; }
+    CompareKind Kind { get; set; }
+
+    void Compare();
+    int GetChangesCount();
+    ChangeRecord GetChange(int Index);
+  }
+}
