@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace CSComServer
@@ -56,12 +57,8 @@ namespace CSComServer
     void CompareLines(int LeftIndex, int RightIndex)
     {
       string Pattern = Kind == CompareKind.ckWordByWord ? @"\S+" : "(?s).";
-      List<Match> Left = new List<Match>();
-      foreach (Match M in Regex.Matches(LeftText.GetLine(LeftIndex), Pattern))
-        Left.Add(M);
-      List<Match> Right = new List<Match>();
-      foreach (Match M in Regex.Matches(RightText.GetLine(RightIndex), Pattern))
-        Right.Add(M);
+      List<Match> Left = Regex.Matches(LeftText.GetLine(LeftIndex), Pattern).Cast<Match>().ToList();
+      List<Match> Right = Regex.Matches(RightText.GetLine(RightIndex), Pattern).Cast<Match>().ToList();
 
       foreach (ChangeRecord Block in Diff(Left.ConvertAll(M => M.Value), Right.ConvertAll(M => M.Value)))
       {
