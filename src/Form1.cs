@@ -36,15 +36,13 @@ namespace CSComServerDemo
     {
       // Both paths are checked before a session is created, so a missing file leaves the previous
       // results in place.
-      bool Exists = File.Exists(textLeftFile.Text);
-      if (!Exists)
+      if (!File.Exists(textLeftFile.Text))
       {
         MessageBox.Show("File '" + textLeftFile.Text + "' not exists.");
         return;
       }
 
-      Exists = File.Exists(textRightFile.Text);
-      if (!Exists)
+      if (!File.Exists(textRightFile.Text))
       {
         MessageBox.Show("File '" + textRightFile.Text + "' not exists.");
         return;
