@@ -90,22 +90,22 @@ namespace CSComServerDemo
       Results.Text += s + "\r\n";
     }
 
-    private void ShowWordChange(ChangeRecord R1, string Left, string Right)
+    private void ShowWordChange(ChangeRecord WordChange, string Left, string Right)
     {
-      switch (R1.Kind)
+      switch (WordChange.Kind)
       {
         case ChangeKind.chngAdd:
           // Positions are zero-based and printed one-based: X = 4 prints "5.".
-          AddResult("+ " + (R1.X + 1)  + ". " + Right.Substring(R1.X, R1.Length));
+          AddResult("+ " + (WordChange.X + 1)  + ". " + Right.Substring(WordChange.X, WordChange.Length));
           break;
         case ChangeKind.chngDelete:
-          AddResult("- " + (R1.X + 1) + ". " + Left.Substring(R1.X, R1.Length));
+          AddResult("- " + (WordChange.X + 1) + ". " + Left.Substring(WordChange.X, WordChange.Length));
           break;
         case ChangeKind.chngModify:
           // The left span uses Length and the right span uses Length_1, since the two sides may
           // differ in size.
-          AddResult((R1.X + 1) + ". " + Left.Substring(R1.X, R1.Length) + " -> "
-            + (R1.Y + 1) + ". " + Right.Substring(R1.Y, R1.Length_1));
+          AddResult((WordChange.X + 1) + ". " + Left.Substring(WordChange.X, WordChange.Length) + " -> "
+            + (WordChange.Y + 1) + ". " + Right.Substring(WordChange.Y, WordChange.Length_1));
           break;
       }
 
@@ -138,26 +138,26 @@ namespace CSComServerDemo
       for (int I = 0; I < Session.GetChangesCount(); I++ )
       {
         AddResult("Change #" + (I + 1));
-        ChangeRecord R1 = Session.GetChange(I);
+        ChangeRecord Change = Session.GetChange(I);
 
-        switch (R1.Kind)
+        switch (Change.Kind)
         {
           case ChangeKind.chngAdd:
             // --- All added lines
-            for (int J = R1.Y; J < R1.Y + R1.Length; J++)
+            for (int J = Change.Y; J < Change.Y + Change.Length; J++)
               AddResult("ADDED " + (J + 1) + ". " + Session.RightText.GetLine(J));
             break;
           case ChangeKind.chngDelete:
-            for (int J = R1.X; J < R1.X + R1.Length; J++)
+            for (int J = Change.X; J < Change.X + Change.Length; J++)
               AddResult("DELETED " + (J + 1) + ". " + Session.LeftText.GetLine(J));
             break;
           case ChangeKind.chngModify:
             // Line X + J on the left is paired with line Y + J on the right, so Length lines are
             // shown from each side.
-            for (int J = 0; J < R1.Length; J++)
+            for (int J = 0; J < Change.Length; J++)
             {              
-              int LeftIndex = R1.X + J;
-              int RightIndex = R1.Y + J;
+              int LeftIndex = Change.X + J;
+              int RightIndex = Change.Y + J;
 
               AddResult("MODIFIED " + (LeftIndex + 1) + ". " + Session.LeftText.GetLine(LeftIndex));
               AddResult("MODIFIED " + (RightIndex + 1) + ". " + Session.RightText.GetLine(RightIndex));
@@ -166,18 +166,18 @@ namespace CSComServerDemo
               AddResult(">>> change details");
               for (int K = 0; K < Session.LeftText.GetLineChangesCount(LeftIndex); K++)
               {
-                ChangeRecord R2 = Session.LeftText.GetLineChange(LeftIndex, K);
+                ChangeRecord WordChange = Session.LeftText.GetLineChange(LeftIndex, K);
                 // Only deletions and modifications come from the left line; additions come from
                 // the right line below.
-                if (R2.Kind == ChangeKind.chngDelete || R2.Kind == ChangeKind.chngModify)
-                  ShowWordChange(R2, Session.LeftText.GetLine(LeftIndex), Session.RightText.GetLine(RightIndex));
+                if (WordChange.Kind == ChangeKind.chngDelete || WordChange.Kind == ChangeKind.chngModify)
+                  ShowWordChange(WordChange, Session.LeftText.GetLine(LeftIndex), Session.RightText.GetLine(RightIndex));
               }
 
               for (int K = 0; K < Session.RightText.GetLineChangesCount(RightIndex); K++)
               {
-                ChangeRecord R2 = Session.RightText.GetLineChange(RightIndex, K);                
-                if (R2.Kind == ChangeKind.chngAdd)
-                  ShowWordChange(R2, Session.LeftText.GetLine(LeftIndex), Session.RightText.GetLine(RightIndex));
+                ChangeRecord WordChange = Session.RightText.GetLineChange(RightIndex, K);                
+                if (WordChange.Kind == ChangeKind.chngAdd)
+                  ShowWordChange(WordChange, Session.LeftText.GetLine(LeftIndex), Session.RightText.GetLine(RightIndex));
               }
               
             }
