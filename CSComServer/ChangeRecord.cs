@@ -15,7 +15,8 @@ namespace CSComServer
 
   /// <summary>
   /// One change, zero-based. Between texts X and Y are line indexes and Length a count of lines;
-  /// inside a line they are character positions, Length the left span and Length_1 the right span.
+  /// inside a line they are character positions, Length the left span (of an add, the added span) and
+  /// Length_1 the right span. X is on the left side and Y on the right, also for an add.
   /// </summary>
   public class ChangeRecord
   {

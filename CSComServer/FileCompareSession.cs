@@ -77,7 +77,7 @@ namespace CSComServer
         if (Block.Length == 0)
         {
           Change.Kind = ChangeKind.chngAdd;
-          Change.X = Change.Y;
+          Change.X = Block.X < Left.Count ? Left[Block.X].Index : LeftText.GetLine(LeftIndex).Length;
           Change.Length = Change.Length_1;
           RightText.AddLineChange(RightIndex, Change);
         }

@@ -96,7 +96,7 @@ namespace CSComServerDemo
       {
         case ChangeKind.chngAdd:
           // Positions are zero-based and printed one-based: X = 4 prints "5.".
-          AddResult("+ " + (WordChange.X + 1)  + ". " + Right.Substring(WordChange.X, WordChange.Length));
+          AddResult("+ " + (WordChange.Y + 1)  + ". " + Right.Substring(WordChange.Y, WordChange.Length));
           break;
         case ChangeKind.chngDelete:
           AddResult("- " + (WordChange.X + 1) + ". " + Left.Substring(WordChange.X, WordChange.Length));

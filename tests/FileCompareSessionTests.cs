@@ -40,6 +40,14 @@ namespace CSComServerDemo.Tests
     }
 
     [Fact]
+    public void AWordAddedInsideALineHasXOnTheLeftLineAndYOnTheRightLine()
+    {
+      FileCompareSession Session = Compare(new[] { "a beta gamma" }, new[] { "abc beta new gamma" });
+      Assert.Equal(1, Session.RightText.GetLineChangesCount(0));
+      AssertChange(Session.RightText.GetLineChange(0, 0), ChangeKind.chngAdd, 7, 9, 3);
+    }
+
+    [Fact]
     public void IdenticalTextsGiveNoChange()
     {
       FileCompareSession Session = Compare(new[] { "a b", "c" }, new[] { "a b", "c" });
